@@ -1,0 +1,6 @@
+namespace QuaviNia.XTime.Course.Samples;
+
+public class SampleDto
+{
+    public int Value { get; set; }
+}
