@@ -1,0 +1,8 @@
+using Volo.Abp.Modularity;
+
+namespace QuaviNia.XTime.Course
+{
+    public class CourseDomainSharedModule : AbpModule
+    {
+    }
+}
